@@ -1,0 +1,10 @@
+using System.Windows.Forms;
+
+namespace Jalvotia.classes
+{
+    interface IProgrammerControl
+    {
+        void Programm();
+        void RefreshEeprom();
+    }
+}

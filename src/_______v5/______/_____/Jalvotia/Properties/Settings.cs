@@ -1,0 +1,14 @@
+namespace Jalvotia.Properties {
+
+    internal sealed partial class Settings {
+
+        public Settings() {
+        }
+
+        private void SettingChangingEventHandler(object sender, global::System.Configuration.SettingChangingEventArgs e) {
+        }
+
+        private void SettingsSavingEventHandler(object sender, global::System.ComponentModel.CancelEventArgs e) {
+        }
+    }
+}
