@@ -1,4 +1,3 @@
-using Jalvotia.Langs;
 using System;
 
 namespace Jalvotia.classes

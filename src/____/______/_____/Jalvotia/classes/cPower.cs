@@ -1,4 +1,3 @@
-using Jalvotia.Langs;
 
 namespace Jalvotia.classes
 {
