@@ -282,6 +282,7 @@ namespace Jalvotia
         }
         public void RefreshEeprom()
         {
+            tabOther_SelectedIndexChanged(this, EventArgs.Empty);
         }
 
         private void tabOther_SelectedIndexChanged(object sender, EventArgs e)

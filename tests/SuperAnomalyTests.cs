@@ -1,0 +1,42 @@
+using System.IO;
+using System.Linq;
+using System.Text;
+using System.Windows.Forms;
+using System.Xml.Serialization;
+using Jalvotia;
+using Jalvotia.classes;
+using Xunit;
+
+public class SuperAnomalyTests
+{
+    [Fact]
+    public void SelectedEntryBuildsTheImageAndSaveWritesTheFile()
+    {
+        App.Keeping("superanomalies.xml", () =>
+        {
+            using (form_Main f = App.Start())
+            {
+                f.Page<uc_SuperAnomaly>("Супераномалии");
+                f.Find<ListBox>("anomSuperAnomaly").Select("Электра");
+
+                Assert.Equal(new byte[] { 0x62, 0x14, 0x00 }, f.EEPROM.Take(3));
+                Assert.Equal(new byte[] { 0x62, 0x05, 0x00 }, f.EEPROM.Skip(16).Take(3));
+                Assert.Equal(0, f.EEPROM[32]);
+                Assert.Equal(Encoding.Default.GetBytes("Электра"), f.EEPROM.Skip(240).Take(Encoding.Default.GetByteCount("Электра")));
+
+                uc_SuperAnomaly page = f.Page<uc_SuperAnomaly>("Супераномалии");
+                page.Find<RadioButton>("rb_StartFrom").Checked = true;
+                page.Find<DateTimePicker>("dtp_StartFrom").Value = System.DateTime.Now.AddHours(1);
+                Assert.InRange(System.BitConverter.ToInt32(f.EEPROM, 160), 3590, 3600);
+
+                page.Find<TextBox>("tb_str0").Text = "Электра-2";
+                f.Find<Button>("btn_XmlSave").PerformClick();
+            }
+
+            SuperAnomalies saved;
+            using (TextReader r = new StreamReader(App.Config("superanomalies.xml")))
+                saved = (SuperAnomalies)new XmlSerializer(typeof(SuperAnomalies)).Deserialize(r);
+            Assert.Equal(new[] { "Жарка", "Электра-2" }, saved.Cont.Cast<cSuperAnomaly>().Select(a => a.str0));
+        });
+    }
+}
