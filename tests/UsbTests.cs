@@ -1,0 +1,55 @@
+using System.Linq;
+using System.Windows.Forms;
+using Jalvotia;
+using Jalvotia.classes;
+using Xunit;
+
+public class UsbTests
+{
+    [Fact]
+    public void CardIsWrittenVerifiedAndReadBackIntoAnotherFlash()
+    {
+        using (form_Main f = App.Start())
+        {
+            uc_Flash flash = f.Page<uc_Flash>("Флешки");
+            ListBox list = flash.Find<ListBox>("flashFlashes");
+            list.Select("Заря");
+
+            App.WithoutDialog(() => f.Find<Button>("btn_Programm").PerformClick());
+
+            list.Select("Ключ");
+            cFlash read = (cFlash)list.SelectedItem;
+            App.WithoutDialog(() => flash.Find<Button>("btn_LoadEeprom").PerformClick());
+
+            Assert.Equal(2, read.id);
+            Assert.Equal("Заря", read.str0.TrimEnd('\0'));
+            Assert.Equal(new byte[] { 0x71, 0x72 }, read.cmds.Take(2).Select(c => c.cmd));
+            Assert.Equal(new byte[] { 0x81, 0x82 }, read.anticmds.Take(2).Select(c => c.cmd));
+        }
+    }
+
+    [Fact]
+    public void ScannerSendsThePacketAndTheMonitorPrintsIt()
+    {
+        using (form_Main f = App.Start())
+        {
+            uc_Scanner scanner = f.Page<uc_Scanner>("Сканер");
+            scanner.Find<TextBox>("tb_Cmd").Text = "71";
+            string packet = string.Join(" ", f.EEPROM.Take(11).Select(b => b.ToString("X2")));
+
+            f.Find<Button>("btn_Programm").PerformClick();
+            Button monitor = scanner.Find<Button>("button1");
+            monitor.PerformClick();
+            try
+            {
+                RichTextBox hex = scanner.Find<RichTextBox>("rtb_Hex");
+                Assert.True(App.Until(() => hex.Text.Contains("----")), hex.Text);
+                Assert.Equal(packet, string.Join(" ", hex.Text.Split(new[] { ' ', '\n' }, System.StringSplitOptions.RemoveEmptyEntries).Take(11)));
+            }
+            finally
+            {
+                monitor.PerformClick();
+            }
+        }
+    }
+}
