@@ -158,7 +158,7 @@ namespace Jalvotia
                         MessageBox.Show(ex.Message, "Ошибка", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         return;
                     }
-                    arg = "/c \"avrdude -p m32 -c usbasp -B 10 -U flash:w:..\\hex\\tevatron.hex:i -U \"eeprom:w:" + Application.StartupPath + "\\temp.eep:r\" \"";
+                    arg = "/c \"avrdude -p m32 -c usbasp -B 10 -U flash:w:..\\hex\\tevatron.hex:i -U \"eeprom:w:" + Application.StartupPath + "/temp.eep:r\" \"";
                     break;
                 case 1://Детекторы
                     switch (tabDetectors.SelectedIndex)
@@ -196,7 +196,7 @@ namespace Jalvotia
                         MessageBox.Show(ex.Message, "Ошибка", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         return;
                     }
-                    arg = "/c \"avrdude -p m328p -c usbasp -U lfuse:w:0xE2:m  -U hfuse:w:0xD9:m -U flash:w:..\\hex\\rfid-arts.hex:i -U \"eeprom:w:" + Application.StartupPath + "\\temp.eep:r\" \"";
+                    arg = "/c \"avrdude -p m328p -c usbasp -U lfuse:w:0xE2:m  -U hfuse:w:0xD9:m -U flash:w:..\\hex\\rfid-arts.hex:i -U \"eeprom:w:" + Application.StartupPath + "/temp.eep:r\" \"";
                     break;
                 case 3://*-*-*-*-*-*-*-*- Сканер
                     arg = "/c \"avrdude -p m32 -c usbasp -B 10 -U flash:w:..\\hex\\megabox2.hex:i \"";
@@ -215,7 +215,7 @@ namespace Jalvotia
                         MessageBox.Show(ex.Message, "Ошибка", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         return;
                     }
-                    arg = "/c \"avrdude -p m48p -c usbasp -B 10 -U flash:w:..\\hex\\target48.hex:i -U \"eeprom:w:" + Application.StartupPath + "\\temp.eep:r\" \"";
+                    arg = "/c \"avrdude -p m48p -c usbasp -B 10 -U flash:w:..\\hex\\target48.hex:i -U \"eeprom:w:" + Application.StartupPath + "/temp.eep:r\" \"";
                     break;
             }
             using (Process proc = new Process())
