@@ -74,7 +74,7 @@ namespace AeroWizard
 
         public void EndInit()
         {
-            if (Pages.Count > 0) ShowPage(Pages[0]);
+            ShowPage(Pages[0]);
         }
 
         void ShowPage(WizardPage page)
