@@ -63,6 +63,7 @@ public class DialogTests
                 d.Find<NumericUpDown>("ud_RssiDetect").Value = 40;
                 d.Find<NumericUpDown>("ud_RssiAttack").Value = 60;
                 d.Find<ComboBox>("dd_PostState").SelectedIndex = 3;
+                d.Find<CheckBox>("cb_TimeToStart").Checked = true;
                 d.Find<Button>("btn_Ok").PerformClick();
             });
 
@@ -71,6 +72,13 @@ public class DialogTests
             Assert.Equal(command.Concat(new[] { (byte)(crc >> 8), (byte)crc }), f.EEPROM.Skip(192).Take(10));
             byte[] text = Encoding.Default.GetBytes("Выброс");
             Assert.Equal(text.Concat(Enumerable.Repeat((byte)' ', 16 - text.Length)), f.EEPROM.Skip(202).Take(16));
+
+            App.Answer<form_sms_cmd>(sms.PerformClick, d =>
+            {
+                Assert.Equal("Выброс", d.Find<TextBox>("tb_str0").Text);
+                Assert.True(d.Find<CheckBox>("cb_TimeToStart").Checked);
+                d.Find<Button>("btn_Cancel").PerformClick();
+            });
         }
     }
 }

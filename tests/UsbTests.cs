@@ -1,5 +1,7 @@
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+using System.Xml.Serialization;
 using Jalvotia;
 using Jalvotia.classes;
 using Xunit;
@@ -9,23 +11,32 @@ public class UsbTests
     [Fact]
     public void CardIsWrittenVerifiedAndReadBackIntoAnotherFlash()
     {
-        using (form_Main f = App.Start())
+        App.Keeping("flashes.xml", () =>
         {
-            uc_Flash flash = f.Page<uc_Flash>("Флешки");
-            ListBox list = flash.Find<ListBox>("flashFlashes");
-            list.Select("Заря");
+            using (form_Main f = App.Start())
+            {
+                uc_Flash flash = f.Page<uc_Flash>("Флешки");
+                ListBox list = flash.Find<ListBox>("flashFlashes");
+                list.Select("Заря");
 
-            App.WithoutDialog(() => f.Find<Button>("btn_Programm").PerformClick());
+                App.WithoutDialog(() => f.Find<Button>("btn_Programm").PerformClick());
 
-            list.Select("Ключ");
-            cFlash read = (cFlash)list.SelectedItem;
-            App.WithoutDialog(() => flash.Find<Button>("btn_LoadEeprom").PerformClick());
+                list.Select("Ключ");
+                cFlash read = (cFlash)list.SelectedItem;
+                App.WithoutDialog(() => flash.Find<Button>("btn_LoadEeprom").PerformClick());
 
-            Assert.Equal(2, read.id);
-            Assert.Equal("Заря", read.str0.TrimEnd('\0'));
-            Assert.Equal(new byte[] { 0x71, 0x72 }, read.cmds.Take(2).Select(c => c.cmd));
-            Assert.Equal(new byte[] { 0x81, 0x82 }, read.anticmds.Take(2).Select(c => c.cmd));
-        }
+                Assert.Equal(2, read.id);
+                Assert.Equal(new byte[] { 0x71, 0x72 }, read.cmds.Take(2).Select(c => c.cmd));
+                Assert.Equal(new byte[] { 0x81, 0x82 }, read.anticmds.Take(2).Select(c => c.cmd));
+                f.Find<Button>("btn_flashSave").PerformClick();
+            }
+
+            cFlashes saved;
+            using (TextReader r = new StreamReader(App.Config("flashes.xml")))
+                saved = (cFlashes)new XmlSerializer(typeof(cFlashes)).Deserialize(r);
+            // «Заря» itself and «Ключ», read from its card
+            Assert.Equal(new[] { "Заря", "Заря" }, saved.Cont.Cast<cFlash>().Where(x => x.id == 2).Select(x => x.str0));
+        });
     }
 
     [Fact]

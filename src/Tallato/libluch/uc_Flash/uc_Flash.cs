@@ -502,8 +502,8 @@ namespace Jalvotia
                 f.anticmds[i].time_to_start = (((ParentForm as form_Main).EEPROM[96 + i * 8 + 5] & 0x20) != 0);
                 f.anticmds[i].post_state = (byte)((ParentForm as form_Main).EEPROM[96 + i * 8 + 5] & 0x0F);
             }
-            f.str0 = Encoding.Default.GetString((ParentForm as form_Main).EEPROM, 176, 16);
-            f.str1 = Encoding.Default.GetString((ParentForm as form_Main).EEPROM, 176 + 16, 160);
+            f.str0 = Encoding.Default.GetString((ParentForm as form_Main).EEPROM, 176, 16).TrimEnd('\0');
+            f.str1 = Encoding.Default.GetString((ParentForm as form_Main).EEPROM, 176 + 16, 160).TrimEnd('\0');
             flashFlashes_SelectedIndexChanged(sender, e);
             cb_Art_CheckedChanged(sender, e);
             btn_flashSave.Enabled = true;
@@ -780,7 +780,7 @@ namespace Jalvotia
         private void btn_SetSmsCmd_Click(object sender, EventArgs e)
         {
             cAnomalyCmd ss = (flashFlashes.SelectedItem as cFlash).SmsCmd;
-            form_sms_cmd f = new form_sms_cmd(ss, (flashFlashes.SelectedItem as cFlash).str1);
+            form_sms_cmd f = new form_sms_cmd(ss, (flashFlashes.SelectedItem as cFlash).SmsCmdStr0);
             if (f.ShowDialog() == DialogResult.OK)
             {
                 ss.command = f.Cmd.command;
@@ -789,6 +789,7 @@ namespace Jalvotia
                 ss.quantity = f.Cmd.quantity;
                 ss.quantity_minute = f.Cmd.quantity_minute;
                 ss.group = f.Cmd.group;
+                ss.time_to_start = f.Cmd.time_to_start;
                 ss.rssi.detect = f.Cmd.rssi.detect;
                 ss.rssi.attack = f.Cmd.rssi.attack;
                 ss.post_state = f.Cmd.post_state;
