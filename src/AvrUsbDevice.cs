@@ -60,9 +60,12 @@ namespace Jalvotia
             libusb_control_transfer(handle, VENDOR_OUT, (byte)request, value, 0, null, 0, TIMEOUT);
         }
 
-        public void GetStatus(ushort request, ref byte[] buffer, int length)
+        /// <summary>
+        /// Читает length байт ответа; false, если они не пришли
+        /// </summary>
+        public bool GetStatus(ushort request, ref byte[] buffer, int length)
         {
-            libusb_control_transfer(handle, VENDOR_IN, (byte)request, 0, 0, buffer, (ushort)length, TIMEOUT);
+            return libusb_control_transfer(handle, VENDOR_IN, (byte)request, 0, 0, buffer, (ushort)length, TIMEOUT) == length;
         }
 
         public void Close()

@@ -221,7 +221,7 @@ namespace Jalvotia
             if (cb_UpdateFirmware.Checked)
             {
                 // записываем Firmware при необходимости
-                string file_hex = Application.StartupPath + "\\..\\hex\\anomaly_super.hex";
+                string file_hex = Application.StartupPath + "/../hex/anomaly_super.hex";
 
                 if (!File.Exists(file_hex))
                 {
@@ -229,7 +229,7 @@ namespace Jalvotia
                     return;
                 }
 
-                firmware = "-U flash:w:" + file_hex + ":i ";
+                firmware = "-U \"flash:w:" + file_hex + ":i\" ";
             }
 
             try
@@ -253,7 +253,7 @@ namespace Jalvotia
             // Программируем
             Process process = new Process();
             process.StartInfo = new ProcessStartInfo("cmd", (cb_CloseAvrdude.Checked ? "/c" : "/k") +
-                " \"avrdude -p m48p -c usbasp -B 10 -U lfuse:w:0xE2:m -U hfuse:w:0xDE:m -U eeprom:w:" + Application.StartupPath + "\\temp.eep:r " + firmware + "\"")
+                " \"avrdude -p m48p -c usbasp -B 10 -U lfuse:w:0xE2:m -U hfuse:w:0xDE:m -U \"eeprom:w:" + Application.StartupPath + "/temp.eep:r\" " + firmware + "\"")
             {
                 WindowStyle = ProcessWindowStyle.Normal,
                 UseShellExecute = false // иначе нельзя скрыть
@@ -320,6 +320,7 @@ namespace Jalvotia
             rbtn_SmsCmd.Checked = anom.usesmscmd;
             rb_StartImegitaly.Checked = anom.StartImegitaly;
             rb_StartFrom.Checked = !anom.StartImegitaly;
+            dtp_StartFrom.MinDate = DateTimePicker.MinimumDateTime;
             dtp_StartFrom.Value = anom.StartFrom;
 
             LinkLabel[] lnk = new LinkLabel[3] {lnk_Cmd0, lnk_Cmd1, lnk_Cmd2};
@@ -418,23 +419,31 @@ namespace Jalvotia
                 #region размещаем эти значения в ссылке (в команде относительно ссылки)
                 cSuperAnomalyCmd cmd = (gb_CmdLinks.Tag as LinkLabel).Tag as cSuperAnomalyCmd;
 
-                cmd.command = Convert.ToByte(tb_Cmd.Text, 16);
-                cmd.param = Convert.ToUInt16(tb_ParamHex.Text, 16);
-                cmd.power = (byte)dd_Power.SelectedIndex;
-                cmd.quantity = (byte)ud_Quantity.Value;
-                cmd.quantity_minute = cb_QuantityMinute.Checked;
-                cmd.time_to_start = cb_TimeToStart.Checked;
-                cmd.group = Convert.ToByte(tb_Group.Text, 16);
-                cmd.rssi.detect = (byte)ud_RssiDetect.Value;
-                cmd.rssi.attack = (byte)ud_RssiAttack.Value;
-                cmd.post_state = (byte)dd_PostState.SelectedIndex;
-                cmd.param_random = cb_ParamRandom.Checked;
-                cmd.cycle_min = (byte)ud_CycleMin.Value;
-                cmd.cycle_sec = (byte)ud_CycleSec.Value;
-                cmd.effects_enable = cb_Effect.Checked;
-                cmd.effect_group = (byte)ddl_EffectGroup.SelectedIndex;
-                cmd.send_str0 = cb_SendStr0.Checked;
-                cmd.send_sms = cb_SendSMS.Checked;
+                try
+                {
+                    cmd.command = Convert.ToByte(tb_Cmd.Text, 16);
+                    cmd.param = Convert.ToUInt16(tb_ParamHex.Text, 16);
+                    cmd.power = (byte)dd_Power.SelectedIndex;
+                    cmd.quantity = (byte)ud_Quantity.Value;
+                    cmd.quantity_minute = cb_QuantityMinute.Checked;
+                    cmd.time_to_start = cb_TimeToStart.Checked;
+                    cmd.group = Convert.ToByte(tb_Group.Text, 16);
+                    cmd.rssi.detect = (byte)ud_RssiDetect.Value;
+                    cmd.rssi.attack = (byte)ud_RssiAttack.Value;
+                    cmd.post_state = (byte)dd_PostState.SelectedIndex;
+                    cmd.param_random = cb_ParamRandom.Checked;
+                    cmd.cycle_min = (byte)ud_CycleMin.Value;
+                    cmd.cycle_sec = (byte)ud_CycleSec.Value;
+                    cmd.effects_enable = cb_Effect.Checked;
+                    cmd.effect_group = (byte)ddl_EffectGroup.SelectedIndex;
+                    cmd.send_str0 = cb_SendStr0.Checked;
+                    cmd.send_sms = cb_SendSMS.Checked;
+                }
+                catch
+                {
+                    (this.ParentForm as form_Main).DenyProgramm();
+                    return;
+                }
 
                 (gb_CmdLinks.Tag as LinkLabel).Text = cmd.command.ToString("X2") + " " + cmd.param.ToString("X4") + " " + (cmd.quantity&0x7F).ToString("X2")+(cmd.quantity_minute?"'":" ");
                 #endregion
@@ -649,7 +658,9 @@ namespace Jalvotia
 
         private void tb_Group_MouseDown(object sender, MouseEventArgs e)
         {
-            __uc_GroupTextBox.Show(Convert.ToInt32(tb_Group.Text[0].ToString(), 16), Convert.ToInt32(tb_Group.Text[1].ToString(), 16));
+            int g;
+            Int32.TryParse(tb_Group.Text, System.Globalization.NumberStyles.HexNumber, null, out g);
+            __uc_GroupTextBox.Show(g >> 4, g & 0x0F);
         }
 
         private void btn_QuantityMax_Click(object sender, EventArgs e)

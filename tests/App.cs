@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using Jalvotia;
@@ -61,6 +62,18 @@ static class App
             return;
         }
         throw new ArgumentException(text);
+    }
+
+    /// <summary>
+    /// Clicks a group box and gives the group picker it opens: (group of the first digit, of the second).
+    /// </summary>
+    public static int[] PickedGroups(this TextBox box)
+    {
+        typeof(Control).GetMethod("OnMouseDown", BindingFlags.NonPublic | BindingFlags.Instance)
+            .Invoke(box, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0) });
+        _uc_GroupTextBox picker = box.Parent.Controls.OfType<_uc_GroupTextBox>().Single();
+        Assert.True(picker.Visible);
+        return new[] { picker.Find<ComboBox>("cb_AntiGroup").SelectedIndex, picker.Find<ComboBox>("cb_Group").SelectedIndex };
     }
 
     public static ToolStripItem MenuItem(this Control c, string text)

@@ -24,6 +24,17 @@ public class FlashTests
             Assert.Equal(new byte[] { 0x81, 0x00, 0x0A, 0x01 }, f.EEPROM.Skip(96).Take(4));
             Assert.True(f.Find<Button>("btn_Programm").Enabled);
 
+            TextBox cmd = flash.Find<TextBox>("tb_Cmd");
+            cmd.Text = "";
+            Assert.False(f.Find<Button>("btn_Programm").Enabled);
+            cmd.Text = "71";
+            Assert.True(f.Find<Button>("btn_Programm").Enabled);
+
+            flash.Find<TextBox>("tb_Group").Text = "5";
+            Assert.Equal(new[] { 0, 5 }, flash.Find<TextBox>("tb_Group").PickedGroups());
+            flash.Find<TextBox>("tb_AntiGroup").Text = "G";
+            Assert.Equal(new[] { 0, 0 }, flash.Find<TextBox>("tb_AntiGroup").PickedGroups());
+
             f.Find<TextBox>("flashId").Text = "x";
 
             Assert.False(f.Find<Button>("btn_Programm").Enabled);
@@ -37,13 +48,27 @@ public class FlashTests
         {
             using (form_Main f = App.Start())
             {
-                f.Page<uc_Flash>("Флешки");
+                uc_Flash flash = f.Page<uc_Flash>("Флешки");
                 ListBox list = f.Find<ListBox>("flashFlashes");
                 list.Select("Медуза");
                 int count = list.Items.Count;
+                cFlash source = (cFlash)list.SelectedItem;
+                flash.Find<ComboBox>("cb_PostState").SelectedIndex = 2;
+                source.usesmscmd = true;
+                source.SmsCmd.command = 0x61;
+                source.SmsCmd.rssi.attack = 60;
+                source.SmsCmdStr0 = "Выброс";
 
                 list.MenuItem("Скопировать").PerformClick();
                 Assert.Equal(count + 1, list.Items.Count);
+                cFlash copy = (cFlash)list.SelectedItem;
+                Assert.NotSame(source, copy);
+                Assert.Equal(2, copy.cmds[0].post_state);
+                Assert.True(copy.usesmscmd);
+                Assert.NotSame(source.SmsCmd, copy.SmsCmd);
+                Assert.Equal(0x61, copy.SmsCmd.command);
+                Assert.Equal(60, copy.SmsCmd.rssi.attack);
+                Assert.Equal("Выброс", copy.SmsCmdStr0);
                 list.MenuItem("Вставить перед").PerformClick();
                 list.MenuItem("Вставить после").PerformClick();
                 Assert.Equal(count + 3, list.Items.Count);
@@ -52,6 +77,20 @@ public class FlashTests
                 Assert.Equal(count + 2, list.Items.Count);
 
                 f.Find<Button>("btn_flashSave").PerformClick();
+
+                // the only flash that the type boxes leave is deleted: the list is left empty
+                CheckBox[] types = new[] { "cb_Art", "cb_Shield", "cb_Head", "cb_Medical" }.Select(n => f.Find<CheckBox>(n)).ToArray();
+                foreach (CheckBox c in types) c.Checked = false;
+                try
+                {
+                    list.Select("Ключ");
+                    list.MenuItem("Удалить").PerformClick();
+                    Assert.Equal(0, list.Items.Count);
+                }
+                finally
+                {
+                    foreach (CheckBox c in types) c.Checked = true;
+                }
             }
 
             cFlashes saved;

@@ -24,6 +24,15 @@ public class OtherTests
             f.Find<NumericUpDown>("ud_EEPROM_Password_3").Value = 9;
             Assert.Equal((byte)'1', f.EEPROM[0]);
             Assert.Equal((byte)'9', f.EEPROM[3]);
+            NumericUpDown digit = f.Find<NumericUpDown>("ud_EEPROM_Password_1");
+            digit.Value = digit.Maximum;
+            Assert.Equal((byte)'9', f.EEPROM[1]);
+            TextBox final = f.Find<TextBox>("tb_Cmd_Final");
+            final.Text = "";
+            Assert.False(f.Find<Button>("btn_Programm").Enabled);
+            final.Text = "31";
+            Assert.Equal(0x31, f.EEPROM[64]);
+            Assert.True(f.Find<Button>("btn_Programm").Enabled);
 
             Show(f, "Мишень");
             f.Find<NumericUpDown>("ud_EEPROM_MaxHit1").Value = 300;

@@ -20,6 +20,8 @@ public class ScannerTests
             Assert.Equal(new byte[] { 11, 0x71, 0x01, 0xF4, 1, 0x21 }, f.EEPROM.Take(6));
             ushort crc = Crc.Crc16(f.EEPROM.Take(9).ToArray());
             Assert.Equal(new[] { (byte)(crc >> 8), (byte)crc }, f.EEPROM.Skip(9).Take(2));
+            scanner.Find<TextBox>("tb_Group").Text = "7";
+            Assert.Equal(new[] { 0, 7 }, scanner.Find<TextBox>("tb_Group").PickedGroups());
 
             scanner.Find<TextBox>("tb_str0").Text = "Сканер";
 

@@ -29,8 +29,21 @@ public class SuperAnomalyTests
                 page.Find<DateTimePicker>("dtp_StartFrom").Value = System.DateTime.Now.AddHours(1);
                 Assert.InRange(System.BitConverter.ToInt32(f.EEPROM, 160), 3590, 3600);
 
+                TextBox cmd = page.Find<TextBox>("tb_Cmd");
+                cmd.Text = "";
+                Assert.False(f.Find<Button>("btn_Programm").Enabled);
+                cmd.Text = "62";
+                Assert.True(f.Find<Button>("btn_Programm").Enabled);
+                page.Find<TextBox>("tb_Group").Text = "";
+                Assert.Equal(new[] { 0, 0 }, page.Find<TextBox>("tb_Group").PickedGroups());
+
                 page.Find<TextBox>("tb_str0").Text = "Электра-2";
                 f.Find<Button>("btn_XmlSave").PerformClick();
+
+                // «Жарка» keeps its start time, which has passed
+                f.Find<ListBox>("anomSuperAnomaly").Select("Жарка");
+                Assert.Equal(new System.DateTime(2026, 1, 1), page.Find<DateTimePicker>("dtp_StartFrom").Value);
+                Assert.Equal(0, System.BitConverter.ToInt32(f.EEPROM, 160));
             }
 
             SuperAnomalies saved;

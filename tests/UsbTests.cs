@@ -40,6 +40,35 @@ public class UsbTests
     }
 
     [Fact]
+    public void CardWithAnSmsCommandIsReadBackWithIt()
+    {
+        using (form_Main f = App.Start())
+        {
+            uc_Flash flash = f.Page<uc_Flash>("Флешки");
+            ListBox list = flash.Find<ListBox>("flashFlashes");
+            list.Select("Заря");
+            cFlash written = (cFlash)list.SelectedItem;
+            written.SmsCmd.command = 0x61;
+            written.SmsCmd.param = 0x0102;
+            written.SmsCmd.rssi.attack = 60;
+            written.SmsCmdStr0 = "Выброс";
+            flash.Find<RadioButton>("rbtn_SmsCmd").Checked = true;
+            App.WithoutDialog(() => f.Find<Button>("btn_Programm").PerformClick());
+
+            list.Select("Ключ");
+            cFlash read = (cFlash)list.SelectedItem;
+            App.WithoutDialog(() => flash.Find<Button>("btn_LoadEeprom").PerformClick());
+
+            Assert.True(read.usesmscmd);
+            Assert.Equal(new byte[] { 0x71, 0x72 }, read.cmds.Take(2).Select(c => c.cmd));
+            Assert.Equal(0x61, read.SmsCmd.command);
+            Assert.Equal(0x0102, read.SmsCmd.param);
+            Assert.Equal(60, read.SmsCmd.rssi.attack);
+            Assert.Equal("Выброс", read.SmsCmdStr0);
+        }
+    }
+
+    [Fact]
     public void ScannerSendsThePacketAndTheMonitorPrintsIt()
     {
         using (form_Main f = App.Start())

@@ -219,7 +219,9 @@ namespace Jalvotia
 
         private void tb_Group_MouseDown(object sender, MouseEventArgs e)
         {
-            __uc_GroupTextBox.Show(Convert.ToInt32(tb_Group.Text[0].ToString(), 16), Convert.ToInt32(tb_Group.Text[1].ToString(), 16));
+            int g;
+            Int32.TryParse(tb_Group.Text, System.Globalization.NumberStyles.HexNumber, null, out g);
+            __uc_GroupTextBox.Show(g >> 4, g & 0x0F);
         }
 
         private void uc_Scanner_Load(object sender, EventArgs e)

@@ -268,7 +268,14 @@ namespace Jalvotia
             (this.ParentForm as form_Main).EEPROM[10] = (byte)(ud_EEPROM_MinU.Value);
             (this.ParentForm as form_Main).EEPROM[11] = (byte)(ud_EEPROM_MaxU.Value);
             (this.ParentForm as form_Main).EEPROM[20] = rb_EEPROM_LedType_anod.Checked ? (byte)1 : (byte)0;
-            (this.ParentForm as form_Main).EEPROM[64] = (byte)Convert.ToInt32(tb_Cmd_Final.Text, 16);
+            try
+            {
+                (this.ParentForm as form_Main).EEPROM[64] = (byte)Convert.ToInt32(tb_Cmd_Final.Text, 16);
+            }
+            catch
+            {
+                (this.ParentForm as form_Main).DenyProgramm();
+            }
             (this.ParentForm as form_Main).EEPROM[65] = (byte)Convert.ToInt32(ud_Param_Final.Value); //младший байт
             (this.ParentForm as form_Main).EEPROM[66] = (byte)(Convert.ToInt32(ud_Param_Final.Value) >> 8); //старший байт
             (this.ParentForm as form_Main).EEPROM[67] = (byte)(ud_Quantity_Final.Value);
@@ -1099,7 +1106,7 @@ namespace Jalvotia
             // 
             this.ud_EEPROM_Password_0.Location = new System.Drawing.Point(71, 165);
             this.ud_EEPROM_Password_0.Maximum = new decimal(new int[] {
-            9999,
+            9,
             0,
             0,
             0});
@@ -1149,7 +1156,7 @@ namespace Jalvotia
             // 
             this.ud_EEPROM_Password_1.Location = new System.Drawing.Point(102, 165);
             this.ud_EEPROM_Password_1.Maximum = new decimal(new int[] {
-            9999,
+            9,
             0,
             0,
             0});
@@ -1164,7 +1171,7 @@ namespace Jalvotia
             // 
             this.ud_EEPROM_Password_3.Location = new System.Drawing.Point(164, 165);
             this.ud_EEPROM_Password_3.Maximum = new decimal(new int[] {
-            9999,
+            9,
             0,
             0,
             0});
@@ -1179,7 +1186,7 @@ namespace Jalvotia
             // 
             this.ud_EEPROM_Password_2.Location = new System.Drawing.Point(133, 165);
             this.ud_EEPROM_Password_2.Maximum = new decimal(new int[] {
-            9999,
+            9,
             0,
             0,
             0});

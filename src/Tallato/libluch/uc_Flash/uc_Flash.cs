@@ -292,6 +292,7 @@ namespace Jalvotia
         private void flashFlashes_SelectedIndexChanged(object sender, EventArgs e)
         {
             cFlash f = flashFlashes.SelectedItem as cFlash;
+            if (f == null) return;
 
             flashId.Text = f.id.ToString();
             flashColor.SelectedIndex = f.color;
@@ -399,7 +400,7 @@ namespace Jalvotia
             bool err = false;
             for (ushort adr = 0; adr < EEPROM_24C02_LEN >> 6; adr++)
             {
-                a.GetStatus(adr, ref report, 64);
+                if (!a.GetStatus(adr, ref report, 64)) err = true;
                 for (int j = 0; j < 64; j++)
                 {
                     if ((ParentForm as form_Main).EEPROM[0x40 * adr + j] != report[j])
@@ -451,7 +452,12 @@ namespace Jalvotia
             byte[] report = new byte[64];
             for (ushort adr = 0; adr < EEPROM_24C02_LEN >> 6; adr++)
             {
-                a.GetStatus(adr, ref report, 64);
+                if (!a.GetStatus(adr, ref report, 64))
+                {
+                    MessageBox.Show("Не удалось прочитать флешку", "Ошибка USB", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    RefreshEeprom();
+                    return;
+                }
                 for (int j = 0; j < 64; j++)
                 {
                     (ParentForm as form_Main).EEPROM[0x40 * adr + j] = report[j];
@@ -481,7 +487,7 @@ namespace Jalvotia
             f.type = (ParentForm as form_Main).EEPROM[6];
             f.activation = ((ParentForm as form_Main).EEPROM[7] == 0x00) ? false : true;
             f.experience = (UInt32)((ParentForm as form_Main).EEPROM[11] << 24 | (ParentForm as form_Main).EEPROM[10] << 16 | (ParentForm as form_Main).EEPROM[9] << 8 | (ParentForm as form_Main).EEPROM[8]);
-            rbtn_SmsCmd.Checked = ((ParentForm as form_Main).EEPROM[12] == 0x00) ? false : true;
+            f.usesmscmd = ((ParentForm as form_Main).EEPROM[12] == 0x00) ? false : true;
             f.level = (ParentForm as form_Main).EEPROM[13];
             f.maxlevel = (ParentForm as form_Main).EEPROM[14];
             for (int i = 0; i < 8; i++)
@@ -504,6 +510,17 @@ namespace Jalvotia
             }
             f.str0 = Encoding.Default.GetString((ParentForm as form_Main).EEPROM, 176, 16).TrimEnd('\0');
             f.str1 = Encoding.Default.GetString((ParentForm as form_Main).EEPROM, 176 + 16, 160).TrimEnd('\0');
+            if (f.usesmscmd)
+            {
+                f.SmsCmd.command = (ParentForm as form_Main).EEPROM[192 + 1];
+                f.SmsCmd.param = (ParentForm as form_Main).EEPROM[192 + 3] << 8 | (ParentForm as form_Main).EEPROM[192 + 2];
+                f.SmsCmd.quantity = (byte)((ParentForm as form_Main).EEPROM[192 + 4] & 0x7F);
+                f.SmsCmd.quantity_minute = (((ParentForm as form_Main).EEPROM[192 + 4] & 0x80) > 0);
+                f.SmsCmd.rssi.detect = (ParentForm as form_Main).EEPROM[192 + 5];
+                f.SmsCmd.rssi.attack = (ParentForm as form_Main).EEPROM[192 + 6];
+                f.SmsCmd.post_state = (ParentForm as form_Main).EEPROM[192 + 7];
+                f.SmsCmdStr0 = Encoding.Default.GetString((ParentForm as form_Main).EEPROM, 192 + 10, 16).TrimEnd(' ');
+            }
             flashFlashes_SelectedIndexChanged(sender, e);
             cb_Art_CheckedChanged(sender, e);
             btn_flashSave.Enabled = true;
@@ -583,6 +600,7 @@ namespace Jalvotia
                 fdest.cmds[i].quantity_minute = fsour.cmds[i].quantity_minute;
                 fdest.cmds[i].time_to_start = fsour.cmds[i].time_to_start;
                 fdest.cmds[i].group = fsour.cmds[i].group;
+                fdest.cmds[i].post_state = fsour.cmds[i].post_state;
 
                 fdest.anticmds[i].cmd = fsour.anticmds[i].cmd;
                 fdest.anticmds[i].param = fsour.anticmds[i].param;
@@ -590,7 +608,21 @@ namespace Jalvotia
                 fdest.anticmds[i].quantity_minute = fsour.anticmds[i].quantity_minute;
                 fdest.anticmds[i].time_to_start = fsour.anticmds[i].time_to_start;
                 fdest.anticmds[i].group = fsour.anticmds[i].group;
+                fdest.anticmds[i].post_state = fsour.anticmds[i].post_state;
             }
+
+            fdest.usesmscmd = fsour.usesmscmd;
+            fdest.SmsCmd.command = fsour.SmsCmd.command;
+            fdest.SmsCmd.param = fsour.SmsCmd.param;
+            fdest.SmsCmd.power = fsour.SmsCmd.power;
+            fdest.SmsCmd.quantity = fsour.SmsCmd.quantity;
+            fdest.SmsCmd.quantity_minute = fsour.SmsCmd.quantity_minute;
+            fdest.SmsCmd.group = fsour.SmsCmd.group;
+            fdest.SmsCmd.time_to_start = fsour.SmsCmd.time_to_start;
+            fdest.SmsCmd.rssi.detect = fsour.SmsCmd.rssi.detect;
+            fdest.SmsCmd.rssi.attack = fsour.SmsCmd.rssi.attack;
+            fdest.SmsCmd.post_state = fsour.SmsCmd.post_state;
+            fdest.SmsCmdStr0 = fsour.SmsCmdStr0;
 
             if (flashes.Cont.IndexOf(flashFlashes.SelectedItem as cFlash) + 1 < flashes.Cont.Count)
                 flashes.Cont.Insert(flashes.Cont.IndexOf(flashFlashes.SelectedItem as cFlash) + 1, fdest);
@@ -621,21 +653,29 @@ namespace Jalvotia
             if (gb_CmdLinks.Tag != null)
             {
                 CmdAntiCmd cac = (CmdAntiCmd)(gb_CmdLinks.Tag as LinkLabel).Tag;
-                cac.Cmd.cmd = (byte)Convert.ToInt32(tb_Cmd.Text, 16);
-                cac.Cmd.param = (UInt16)Convert.ToInt32(tb_ParamHex.Text, 16);
-                cac.Cmd.quantity = (byte)Convert.ToInt32(ud_Quantity.Value);
-                cac.Cmd.quantity_minute = cb_QuantityMinute.Checked;
-                cac.Cmd.group = (byte)Convert.ToInt32(tb_Group.Text, 16);
-                cac.Cmd.post_state = (byte)cb_PostState.SelectedIndex;
-                cac.Cmd.time_to_start = cb_TimeToStart.Checked;
+                try
+                {
+                    cac.Cmd.cmd = (byte)Convert.ToInt32(tb_Cmd.Text, 16);
+                    cac.Cmd.param = (UInt16)Convert.ToInt32(tb_ParamHex.Text, 16);
+                    cac.Cmd.quantity = (byte)Convert.ToInt32(ud_Quantity.Value);
+                    cac.Cmd.quantity_minute = cb_QuantityMinute.Checked;
+                    cac.Cmd.group = (byte)Convert.ToInt32(tb_Group.Text, 16);
+                    cac.Cmd.post_state = (byte)cb_PostState.SelectedIndex;
+                    cac.Cmd.time_to_start = cb_TimeToStart.Checked;
 
-                cac.AntiCmd.cmd = (byte)Convert.ToInt32(tb_AntiCmd.Text, 16);
-                cac.AntiCmd.param = (UInt16)Convert.ToInt32(tb_AntiParamHex.Text, 16);
-                cac.AntiCmd.quantity = (byte)Convert.ToInt32(ud_AntiQuantity.Value);
-                cac.AntiCmd.quantity_minute = cb_AntiQuantityMinute.Checked;
-                cac.AntiCmd.group = (byte)Convert.ToInt32(tb_AntiGroup.Text, 16);
-                cac.AntiCmd.post_state = (byte)cb_AntiPostState.SelectedIndex;
-                cac.AntiCmd.time_to_start = cb_AntiTimeToStart.Checked;
+                    cac.AntiCmd.cmd = (byte)Convert.ToInt32(tb_AntiCmd.Text, 16);
+                    cac.AntiCmd.param = (UInt16)Convert.ToInt32(tb_AntiParamHex.Text, 16);
+                    cac.AntiCmd.quantity = (byte)Convert.ToInt32(ud_AntiQuantity.Value);
+                    cac.AntiCmd.quantity_minute = cb_AntiQuantityMinute.Checked;
+                    cac.AntiCmd.group = (byte)Convert.ToInt32(tb_AntiGroup.Text, 16);
+                    cac.AntiCmd.post_state = (byte)cb_AntiPostState.SelectedIndex;
+                    cac.AntiCmd.time_to_start = cb_AntiTimeToStart.Checked;
+                }
+                catch
+                {
+                    (ParentForm as form_Main).DenyProgramm();
+                    return;
+                }
 
                 (gb_CmdLinks.Tag as LinkLabel).Text =
                     cac.Cmd.cmd.ToString("X2") + " " +
@@ -850,7 +890,9 @@ namespace Jalvotia
 
         private void tb_Group_MouseDown(object sender, MouseEventArgs e)
         {
-            __uc_GroupTextBox.Show(Convert.ToInt32(tb_Group.Text[0].ToString(), 16), Convert.ToInt32(tb_Group.Text[1].ToString(), 16));
+            int g;
+            Int32.TryParse(tb_Group.Text, System.Globalization.NumberStyles.HexNumber, null, out g);
+            __uc_GroupTextBox.Show(g >> 4, g & 0x0F);
         }
 
         private void btnWizard_Click(object sender, EventArgs e)
@@ -859,7 +901,9 @@ namespace Jalvotia
 
         private void tb_AntiGroup_MouseDown(object sender, MouseEventArgs e)
         {
-            __uc_AntiGroupTextBox.Show(Convert.ToInt32(tb_AntiGroup.Text[0].ToString(), 16), Convert.ToInt32(tb_AntiGroup.Text[1].ToString(), 16));
+            int g;
+            Int32.TryParse(tb_AntiGroup.Text, System.Globalization.NumberStyles.HexNumber, null, out g);
+            __uc_AntiGroupTextBox.Show(g >> 4, g & 0x0F);
         }
 
         /// <summary> 
