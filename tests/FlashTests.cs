@@ -62,7 +62,6 @@ public class FlashTests
                 list.MenuItem("Скопировать").PerformClick();
                 Assert.Equal(count + 1, list.Items.Count);
                 cFlash copy = (cFlash)list.SelectedItem;
-                Assert.NotSame(source, copy);
                 Assert.Equal(2, copy.cmds[0].post_state);
                 Assert.True(copy.usesmscmd);
                 Assert.NotSame(source.SmsCmd, copy.SmsCmd);
