@@ -85,6 +85,10 @@ public class FlashTests
                     list.Select("Ключ");
                     list.MenuItem("Удалить").PerformClick();
                     Assert.Equal(0, list.Items.Count);
+                    // no flash to read a card into or to insert beside
+                    App.WithoutDialog(() => flash.Find<Button>("btn_LoadEeprom").PerformClick());
+                    list.MenuItem("Вставить перед").PerformClick();
+                    Assert.Equal(0, list.Items.Count);
                 }
                 finally
                 {

@@ -433,7 +433,7 @@ namespace Jalvotia
                 foreach (CheckBox c in cb) if (fl.type == Convert.ToByte(c.Tag) && c.Checked) _flashes.Add(fl);
             }
             flashFlashes.DataSource = _flashes;
-            groupCmd.Enabled = groupAnticmd.Enabled = gb_CmdLinks.Enabled = _flashes.Count > 0;
+            groupBox_Anomaly.Enabled = contextMenuStrip1.Enabled = groupCmd.Enabled = groupAnticmd.Enabled = gb_CmdLinks.Enabled = _flashes.Count > 0;
         }
 
         private void cmd_TextChanged(object sender, EventArgs e)
