@@ -48,12 +48,19 @@ namespace Jalvotia
         private void btn_Ok_Click(object sender, EventArgs e)
         {
             Cmd = new cAnomalyCmd();
-            Cmd.command = Convert.ToByte(tb_Cmd.Text, 16);
-            Cmd.param = Convert.ToInt32(tb_ParamHex.Text, 16);
-            Cmd.power = (byte)dd_Power.SelectedIndex;
-            Cmd.quantity = (byte)ud_Quantity.Value;
-            Cmd.quantity_minute = cb_QuantityMinute.Checked;
-            Cmd.group = Convert.ToByte(tb_Group.Text, 16);
+            try
+            {
+                Cmd.command = Convert.ToByte(tb_Cmd.Text, 16);
+                Cmd.param = Convert.ToInt32(tb_ParamHex.Text, 16);
+                Cmd.power = (byte)dd_Power.SelectedIndex;
+                Cmd.quantity = (byte)ud_Quantity.Value;
+                Cmd.quantity_minute = cb_QuantityMinute.Checked;
+                Cmd.group = Convert.ToByte(tb_Group.Text, 16);
+            }
+            catch
+            {
+                return; // окно остаётся открытым, пока поля не исправлены
+            }
             Cmd.time_to_start = cb_TimeToStart.Checked;
             Cmd.rssi.detect = (byte)ud_RssiDetect.Value;
             Cmd.rssi.attack = (byte)ud_RssiAttack.Value;
@@ -75,7 +82,9 @@ namespace Jalvotia
 
         private void tb_Group_MouseDown(object sender, MouseEventArgs e)
         {
-            __uc_GroupTextBox.Show(Convert.ToInt32(tb_Group.Text[0].ToString(), 16), Convert.ToInt32(tb_Group.Text[1].ToString(), 16));
+            int g;
+            Int32.TryParse(tb_Group.Text, System.Globalization.NumberStyles.HexNumber, null, out g);
+            __uc_GroupTextBox.Show(g >> 4, g & 0x0F);
         }
     }
 }

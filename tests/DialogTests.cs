@@ -57,6 +57,11 @@ public class DialogTests
             App.Answer<form_sms_cmd>(sms.PerformClick, d =>
             {
                 d.Find<TextBox>("tb_str0").Text = "Выброс";
+                d.Find<TextBox>("tb_Cmd").Text = "";
+                d.Find<Button>("btn_Ok").PerformClick();
+                Assert.Equal(DialogResult.None, d.DialogResult);
+                d.Find<TextBox>("tb_Group").Text = "5";
+                Assert.Equal(new[] { 0, 5 }, d.Find<TextBox>("tb_Group").PickedGroups());
                 d.Find<TextBox>("tb_Cmd").Text = "61";
                 d.Find<TextBox>("tb_ParamHex").Text = "0102";
                 d.Find<NumericUpDown>("ud_Quantity").Value = 3;

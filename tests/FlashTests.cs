@@ -38,6 +38,10 @@ public class FlashTests
             f.Find<TextBox>("flashId").Text = "x";
 
             Assert.False(f.Find<Button>("btn_Programm").Enabled);
+            // nor is it saved
+            Button save = f.Find<Button>("btn_flashSave");
+            App.Keeping("flashes.xml", save.PerformClick);
+            Assert.True(save.Enabled);
         }
     }
 

@@ -339,7 +339,14 @@ namespace Jalvotia
         {
             flashes.GameId = Convert.ToByte(tb_flashGameId.Text, 16);
 
-            (flashFlashes.SelectedItem as cFlash).id = (byte)Convert.ToInt32(flashId.Text);
+            try
+            {
+                (flashFlashes.SelectedItem as cFlash).id = (byte)Convert.ToInt32(flashId.Text);
+            }
+            catch
+            {
+                return; // не сохраняем, пока id не исправлен
+            }
             (flashFlashes.SelectedItem as cFlash).color = (byte)flashColor.SelectedIndex;
             (flashFlashes.SelectedItem as cFlash).intactness = (UInt16)flashIntactness.Value;
             (flashFlashes.SelectedItem as cFlash).type = (byte)cb_Type.SelectedIndex;
