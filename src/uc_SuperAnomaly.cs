@@ -208,7 +208,9 @@ namespace Jalvotia
             ser.Serialize(writer, superanomalies);
             writer.Close();
 
+            int selected = anomSuperAnomaly.SelectedIndex;
             anom_bs.ResetBindings(false);
+            anomSuperAnomaly.SelectedIndex = selected; // сброс привязки снимает выбор
 
             btn_XmlSave.Enabled = false;
         }
@@ -276,6 +278,17 @@ namespace Jalvotia
             anom2.usesmscmd = anom1.usesmscmd;
             anom2.StartImegitaly = anom1.StartImegitaly;
             anom2.StartFrom = anom1.StartFrom;
+            anom2.SmsCmd.command = anom1.SmsCmd.command;
+            anom2.SmsCmd.param = anom1.SmsCmd.param;
+            anom2.SmsCmd.power = anom1.SmsCmd.power;
+            anom2.SmsCmd.quantity = anom1.SmsCmd.quantity;
+            anom2.SmsCmd.quantity_minute = anom1.SmsCmd.quantity_minute;
+            anom2.SmsCmd.group = anom1.SmsCmd.group;
+            anom2.SmsCmd.time_to_start = anom1.SmsCmd.time_to_start;
+            anom2.SmsCmd.rssi.detect = anom1.SmsCmd.rssi.detect;
+            anom2.SmsCmd.rssi.attack = anom1.SmsCmd.rssi.attack;
+            anom2.SmsCmd.post_state = anom1.SmsCmd.post_state;
+            anom2.SmsCmdStr0 = anom1.SmsCmdStr0;
 
             for (int i = 0; i < 3; i++)
             {
@@ -457,8 +470,10 @@ namespace Jalvotia
 
         private void удалитьToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            int selected = anomSuperAnomaly.SelectedIndex;
             superanomalies.Cont.RemoveAt(superanomalies.Cont.IndexOf(anomSuperAnomaly.SelectedItem as cSuperAnomaly));
             anom_bs.ResetBindings(false);
+            anomSuperAnomaly.SelectedIndex = Math.Min(selected, superanomalies.Cont.Count - 1); // сброс привязки снимает выбор
 
             anomSuperAnomaly_SelectedIndexChanged(sender, e);
             btn_XmlSave.Enabled = true;

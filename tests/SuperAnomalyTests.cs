@@ -38,12 +38,28 @@ public class SuperAnomalyTests
                 Assert.Equal(new[] { 0, 0 }, page.Find<TextBox>("tb_Group").PickedGroups());
 
                 page.Find<TextBox>("tb_str0").Text = "Электра-2";
+                ListBox list = f.Find<ListBox>("anomSuperAnomaly");
                 f.Find<Button>("btn_XmlSave").PerformClick();
+                // the saved entry stays selected, for the list menu to act on
+                Assert.Equal("Электра-2", list.Text);
 
                 // «Жарка» keeps its start time, which has passed
-                f.Find<ListBox>("anomSuperAnomaly").Select("Жарка");
+                list.Select("Жарка");
                 Assert.Equal(new System.DateTime(2026, 1, 1), page.Find<DateTimePicker>("dtp_StartFrom").Value);
                 Assert.Equal(0, System.BitConverter.ToInt32(f.EEPROM, 160));
+
+                // a copy keeps the SMS command
+                cSuperAnomaly source = (cSuperAnomaly)list.SelectedItem;
+                source.SmsCmd.command = 0x61;
+                source.SmsCmdStr0 = "Выброс";
+                list.MenuItem("Скопировать").PerformClick();
+                cSuperAnomaly copy = (cSuperAnomaly)list.SelectedItem;
+                Assert.NotSame(source, copy);
+                Assert.Equal(0x61, copy.SmsCmd.command);
+                Assert.Equal("Выброс", copy.SmsCmdStr0);
+                // deleting the copy selects the entry after it
+                list.MenuItem("Удалить").PerformClick();
+                Assert.Equal("Электра-2", list.Text);
             }
 
             SuperAnomalies saved;
