@@ -60,10 +60,10 @@ namespace Jalvotia
         private NumericUpDown ud_Experience;
         private Button btn_LoadEeprom;
         private ContextMenuStrip contextMenuStrip1;
-        private ToolStripMenuItem добавитьToolStripMenuItem;
+        private ToolStripMenuItem вставитьПередToolStripMenuItem;
         private ToolStripMenuItem вставитьПослеToolStripMenuItem;
         private ToolStripMenuItem удалитьToolStripMenuItem;
-        private ToolStripMenuItem toolStripMenuItem1;
+        private ToolStripMenuItem скопироватьToolStripMenuItem;
         private ListBox flashFlashes;
         private LinkLabel lnk_Cmd0;
         private LinkLabel lnk_Cmd7;
@@ -533,7 +533,7 @@ namespace Jalvotia
             btn_flashSave.Enabled = true;
         }
 
-        private void добавитьToolStripMenuItem_Click(object sender, EventArgs e)
+        private void вставитьПередToolStripMenuItem_Click(object sender, EventArgs e)
         {
             cFlash f = new cFlash();
             f.id = 0;
@@ -583,7 +583,7 @@ namespace Jalvotia
         }
 
 
-        private void toolStripMenuItem1_Click(object sender, EventArgs e)
+        private void скопироватьToolStripMenuItem_Click(object sender, EventArgs e)
         {
             cFlash fsour = flashFlashes.SelectedItem as cFlash;
             cFlash fdest = new cFlash();
@@ -1004,8 +1004,8 @@ namespace Jalvotia
             this.panel4 = new System.Windows.Forms.Panel();
             this.flashFlashes = new System.Windows.Forms.ListBox();
             this.contextMenuStrip1 = new System.Windows.Forms.ContextMenuStrip(this.components);
-            this.toolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
-            this.добавитьToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.скопироватьToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.вставитьПередToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.вставитьПослеToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.удалитьToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripMenuItem2 = new System.Windows.Forms.ToolStripSeparator();
@@ -1934,8 +1934,8 @@ namespace Jalvotia
             // contextMenuStrip1
             // 
             this.contextMenuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.toolStripMenuItem1,
-            this.добавитьToolStripMenuItem,
+            this.скопироватьToolStripMenuItem,
+            this.вставитьПередToolStripMenuItem,
             this.вставитьПослеToolStripMenuItem,
             this.удалитьToolStripMenuItem,
             this.toolStripMenuItem2,
@@ -1943,19 +1943,19 @@ namespace Jalvotia
             this.contextMenuStrip1.Name = "contextMenuStrip1";
             this.contextMenuStrip1.Size = new System.Drawing.Size(264, 120);
             // 
-            // toolStripMenuItem1
+            // скопироватьToolStripMenuItem
             // 
-            this.toolStripMenuItem1.Name = "toolStripMenuItem1";
-            this.toolStripMenuItem1.Size = new System.Drawing.Size(263, 22);
-            this.toolStripMenuItem1.Text = "Скопировать";
-            this.toolStripMenuItem1.Click += new System.EventHandler(this.toolStripMenuItem1_Click);
+            this.скопироватьToolStripMenuItem.Name = "скопироватьToolStripMenuItem";
+            this.скопироватьToolStripMenuItem.Size = new System.Drawing.Size(263, 22);
+            this.скопироватьToolStripMenuItem.Text = "Скопировать";
+            this.скопироватьToolStripMenuItem.Click += new System.EventHandler(this.скопироватьToolStripMenuItem_Click);
             // 
-            // добавитьToolStripMenuItem
+            // вставитьПередToolStripMenuItem
             // 
-            this.добавитьToolStripMenuItem.Name = "добавитьToolStripMenuItem";
-            this.добавитьToolStripMenuItem.Size = new System.Drawing.Size(263, 22);
-            this.добавитьToolStripMenuItem.Text = "Вставить перед";
-            this.добавитьToolStripMenuItem.Click += new System.EventHandler(this.добавитьToolStripMenuItem_Click);
+            this.вставитьПередToolStripMenuItem.Name = "вставитьПередToolStripMenuItem";
+            this.вставитьПередToolStripMenuItem.Size = new System.Drawing.Size(263, 22);
+            this.вставитьПередToolStripMenuItem.Text = "Вставить перед";
+            this.вставитьПередToolStripMenuItem.Click += new System.EventHandler(this.вставитьПередToolStripMenuItem_Click);
             // 
             // вставитьПослеToolStripMenuItem
             // 

@@ -282,9 +282,9 @@ namespace Jalvotia
             (this.ParentForm as form_Main).EEPROM[68] = (byte)(ud_RssiDetect_Final.Value);
             (this.ParentForm as form_Main).EEPROM[69] = (byte)(ud_RssiAttack_Final.Value);
             (this.ParentForm as form_Main).EEPROM[70] = (byte)(dd_PostState_Final.SelectedIndex);
-            byte[] hhhh = Encoding.Default.GetBytes(tb_str0_Final.Text);
+            byte[] str0 = Encoding.Default.GetBytes(tb_str0_Final.Text);
             for (int r = 0; r < 16; r++)
-                (this.ParentForm as form_Main).EEPROM[71 + r] = hhhh.Length > r ? hhhh[r] : (byte)0x20;
+                (this.ParentForm as form_Main).EEPROM[71 + r] = str0.Length > r ? str0[r] : (byte)0x20;
             (this.ParentForm as form_Main).Eeprom_Refresh(EEPROM_MEGA32);
         }
         public void RefreshEeprom()

@@ -31,7 +31,7 @@ namespace Jalvotia
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(uc_Scanner));
             this.toolTip1 = new System.Windows.Forms.ToolTip(this.components);
-            this.btn_RadSickness = new System.Windows.Forms.Button();
+            this.btn_Clear = new System.Windows.Forms.Button();
             this.tb_str0 = new System.Windows.Forms.TextBox();
             this.tb_Group = new System.Windows.Forms.TextBox();
             this.tb_Param = new System.Windows.Forms.NumericUpDown();
@@ -65,7 +65,7 @@ namespace Jalvotia
             this.label2 = new System.Windows.Forms.Label();
             this.timer1 = new System.Windows.Forms.Timer(this.components);
             this.groupBox5 = new System.Windows.Forms.GroupBox();
-            this.button1 = new System.Windows.Forms.Button();
+            this.btn_Monitor = new System.Windows.Forms.Button();
             this.label1 = new System.Windows.Forms.Label();
             ((System.ComponentModel.ISupportInitialize)(this.tb_Param)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.ud_RssiAttack)).BeginInit();
@@ -78,16 +78,16 @@ namespace Jalvotia
             this.groupBox5.SuspendLayout();
             this.SuspendLayout();
             // 
-            // btn_RadSickness
+            // btn_Clear
             // 
-            this.btn_RadSickness.Image = global::Jalvotia.Properties.Resources.del;
-            this.btn_RadSickness.Location = new System.Drawing.Point(339, 9);
-            this.btn_RadSickness.Name = "btn_RadSickness";
-            this.btn_RadSickness.Size = new System.Drawing.Size(23, 23);
-            this.btn_RadSickness.TabIndex = 301;
-            this.toolTip1.SetToolTip(this.btn_RadSickness, "Сбросить все настройки лучевой болезни по умолчанию");
-            this.btn_RadSickness.UseVisualStyleBackColor = true;
-            this.btn_RadSickness.Click += new System.EventHandler(this.btn_RadSickness_Click);
+            this.btn_Clear.Image = global::Jalvotia.Properties.Resources.del;
+            this.btn_Clear.Location = new System.Drawing.Point(339, 9);
+            this.btn_Clear.Name = "btn_Clear";
+            this.btn_Clear.Size = new System.Drawing.Size(23, 23);
+            this.btn_Clear.TabIndex = 301;
+            this.toolTip1.SetToolTip(this.btn_Clear, "Сбросить все настройки лучевой болезни по умолчанию");
+            this.btn_Clear.UseVisualStyleBackColor = true;
+            this.btn_Clear.Click += new System.EventHandler(this.btn_Clear_Click);
             // 
             // tb_str0
             // 
@@ -480,8 +480,8 @@ namespace Jalvotia
             // 
             // groupBox5
             // 
-            this.groupBox5.Controls.Add(this.button1);
-            this.groupBox5.Controls.Add(this.btn_RadSickness);
+            this.groupBox5.Controls.Add(this.btn_Monitor);
+            this.groupBox5.Controls.Add(this.btn_Clear);
             this.groupBox5.Dock = System.Windows.Forms.DockStyle.Top;
             this.groupBox5.Location = new System.Drawing.Point(3, 16);
             this.groupBox5.Name = "groupBox5";
@@ -489,15 +489,15 @@ namespace Jalvotia
             this.groupBox5.TabIndex = 8;
             this.groupBox5.TabStop = false;
             // 
-            // button1
+            // btn_Monitor
             // 
-            this.button1.Location = new System.Drawing.Point(258, 8);
-            this.button1.Name = "button1";
-            this.button1.Size = new System.Drawing.Size(75, 23);
-            this.button1.TabIndex = 302;
-            this.button1.Text = "Включить";
-            this.button1.UseVisualStyleBackColor = true;
-            this.button1.Click += new System.EventHandler(this.button1_Click);
+            this.btn_Monitor.Location = new System.Drawing.Point(258, 8);
+            this.btn_Monitor.Name = "btn_Monitor";
+            this.btn_Monitor.Size = new System.Drawing.Size(75, 23);
+            this.btn_Monitor.TabIndex = 302;
+            this.btn_Monitor.Text = "Включить";
+            this.btn_Monitor.UseVisualStyleBackColor = true;
+            this.btn_Monitor.Click += new System.EventHandler(this.btn_Monitor_Click);
             // 
             // label1
             // 
@@ -541,7 +541,7 @@ namespace Jalvotia
         private System.Windows.Forms.GroupBox groupBox4;
         private System.Windows.Forms.GroupBox groupBox3;
         private System.Windows.Forms.RichTextBox rtb_Text;
-        private System.Windows.Forms.Button btn_RadSickness;
+        private System.Windows.Forms.Button btn_Clear;
         private System.Windows.Forms.Label label2;
         private System.Windows.Forms.TextBox tb_str0;
         private System.Windows.Forms.TextBox tb_Group;
@@ -568,7 +568,7 @@ namespace Jalvotia
         private System.Windows.Forms.Label label12;
         private System.Windows.Forms.Label label11;
         private System.Windows.Forms.GroupBox groupBox5;
-        private System.Windows.Forms.Button button1;
+        private System.Windows.Forms.Button btn_Monitor;
         private System.Windows.Forms.Label label1;
     }
 }

@@ -12,8 +12,8 @@ namespace Jalvotia
         private const int STR0_LENGTH = 16;
         private const int SMS_LENGTH = 64;
 
-        private const int dataBufferLenght = STR0_LENGTH + SMS_LENGTH + 11;
-        private const int EEPROM_PACKET_LENGHT = 32 + 64 + 0;
+        private const int dataBufferLength = STR0_LENGTH + SMS_LENGTH + 11;
+        private const int EEPROM_PACKET_LENGTH = 32 + 64 + 0;
 
         ushort vid = 0x16C0;
         ushort pid = 0x05DF;
@@ -133,9 +133,9 @@ namespace Jalvotia
 
             if (this.dev.IsOpen())
             {
-                byte[] retBuffer = new byte[dataBufferLenght];
+                byte[] retBuffer = new byte[dataBufferLength];
                 byte[] mbuf = new byte[1];
-                this.dev.GetStatus(160, ref retBuffer, dataBufferLenght);
+                this.dev.GetStatus(160, ref retBuffer, dataBufferLength);
 
                 if (retBuffer[0] > 0)
                 {
@@ -166,7 +166,7 @@ namespace Jalvotia
             }
         }
 
-        private void btn_RadSickness_Click(object sender, EventArgs e)
+        private void btn_Clear_Click(object sender, EventArgs e)
         {
             rtb_Hex.Clear();
             rtb_Text.Clear();
@@ -229,17 +229,17 @@ namespace Jalvotia
             dd_PostState.SelectedIndex = 0;
         }
 
-        private void button1_Click(object sender, EventArgs e)
+        private void btn_Monitor_Click(object sender, EventArgs e)
         {
             if (timer1.Enabled)
             {
                 timer1.Enabled = false;
-                button1.Text = "Включить";
+                btn_Monitor.Text = "Включить";
             }
             else
             {
                 timer1.Enabled = true;
-                button1.Text = "Выключить";
+                btn_Monitor.Text = "Выключить";
             }
         }
     }

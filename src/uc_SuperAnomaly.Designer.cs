@@ -63,7 +63,7 @@ namespace Jalvotia
             this.lnk_Cmd0 = new System.Windows.Forms.LinkLabel();
             this.panel3 = new System.Windows.Forms.Panel();
             this.panel2 = new System.Windows.Forms.Panel();
-            this.rb_StartImegitaly = new System.Windows.Forms.RadioButton();
+            this.rb_StartImmediately = new System.Windows.Forms.RadioButton();
             this.rb_StartFrom = new System.Windows.Forms.RadioButton();
             this.dtp_StartFrom = new System.Windows.Forms.DateTimePicker();
             this.label16 = new System.Windows.Forms.Label();
@@ -650,7 +650,7 @@ namespace Jalvotia
             // 
             // panel2
             // 
-            this.panel2.Controls.Add(this.rb_StartImegitaly);
+            this.panel2.Controls.Add(this.rb_StartImmediately);
             this.panel2.Controls.Add(this.rb_StartFrom);
             this.panel2.Controls.Add(this.dtp_StartFrom);
             this.panel2.Location = new System.Drawing.Point(79, 53);
@@ -658,19 +658,19 @@ namespace Jalvotia
             this.panel2.Size = new System.Drawing.Size(472, 26);
             this.panel2.TabIndex = 306;
             // 
-            // rb_StartImegitaly
+            // rb_StartImmediately
             // 
-            this.rb_StartImegitaly.AutoSize = true;
-            this.rb_StartImegitaly.Checked = true;
-            this.rb_StartImegitaly.Location = new System.Drawing.Point(5, 3);
-            this.rb_StartImegitaly.Name = "rb_StartImegitaly";
-            this.rb_StartImegitaly.Size = new System.Drawing.Size(87, 17);
-            this.rb_StartImegitaly.TabIndex = 304;
-            this.rb_StartImegitaly.TabStop = true;
-            this.rb_StartImegitaly.Text = "немедленно";
-            this.toolTip1.SetToolTip(this.rb_StartImegitaly, "аномалия начинает работать немедленно");
-            this.rb_StartImegitaly.UseVisualStyleBackColor = true;
-            this.rb_StartImegitaly.CheckedChanged += new System.EventHandler(this.rb_StartImegitaly_CheckedChanged);
+            this.rb_StartImmediately.AutoSize = true;
+            this.rb_StartImmediately.Checked = true;
+            this.rb_StartImmediately.Location = new System.Drawing.Point(5, 3);
+            this.rb_StartImmediately.Name = "rb_StartImmediately";
+            this.rb_StartImmediately.Size = new System.Drawing.Size(87, 17);
+            this.rb_StartImmediately.TabIndex = 304;
+            this.rb_StartImmediately.TabStop = true;
+            this.rb_StartImmediately.Text = "немедленно";
+            this.toolTip1.SetToolTip(this.rb_StartImmediately, "аномалия начинает работать немедленно");
+            this.rb_StartImmediately.UseVisualStyleBackColor = true;
+            this.rb_StartImmediately.CheckedChanged += new System.EventHandler(this.rb_StartImmediately_CheckedChanged);
             // 
             // rb_StartFrom
             // 
@@ -889,7 +889,7 @@ namespace Jalvotia
             this.скопироватьToolStripMenuItem.Name = "скопироватьToolStripMenuItem";
             this.скопироватьToolStripMenuItem.Size = new System.Drawing.Size(158, 22);
             this.скопироватьToolStripMenuItem.Text = "Скопировать";
-            this.скопироватьToolStripMenuItem.Click += new System.EventHandler(this.ToolStripMenuItem_Click);
+            this.скопироватьToolStripMenuItem.Click += new System.EventHandler(this.скопироватьToolStripMenuItem_Click);
             // 
             // toolStripMenuItem1
             // 
@@ -937,7 +937,7 @@ namespace Jalvotia
             this.Controls.Add(this.panel1);
             this.Name = "uc_SuperAnomaly";
             this.Size = new System.Drawing.Size(755, 455);
-            this.Load += new System.EventHandler(this.uc_Anomaly_Load);
+            this.Load += new System.EventHandler(this.uc_SuperAnomaly_Load);
             this.groupBox3.ResumeLayout(false);
             this.groupBox4.ResumeLayout(false);
             this.groupBox4.PerformLayout();
@@ -1032,7 +1032,7 @@ namespace Jalvotia
         private System.Windows.Forms.Label label3;
         private System.Windows.Forms.CheckBox cb_Effect;
         private System.Windows.Forms.RadioButton rb_StartFrom;
-        private System.Windows.Forms.RadioButton rb_StartImegitaly;
+        private System.Windows.Forms.RadioButton rb_StartImmediately;
         private System.Windows.Forms.Label label16;
         private System.Windows.Forms.Panel panel2;
         private System.Windows.Forms.DateTimePicker dtp_StartFrom;

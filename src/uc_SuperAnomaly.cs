@@ -59,7 +59,7 @@ namespace Jalvotia
             Settings.Default.Save();
         }
 
-        private void uc_Anomaly_Load(object sender, EventArgs e)
+        private void uc_SuperAnomaly_Load(object sender, EventArgs e)
         {
             XmlSerializer ser = new XmlSerializer(typeof(SuperAnomalies));
 
@@ -198,7 +198,7 @@ namespace Jalvotia
             ((cSuperAnomaly)superanomalies.Cont[anomSuperAnomaly.SelectedIndex]).str0 = tb_str0.Text;
             ((cSuperAnomaly)superanomalies.Cont[anomSuperAnomaly.SelectedIndex]).TextSms = tb_SMS.Text;
             ((cSuperAnomaly)superanomalies.Cont[anomSuperAnomaly.SelectedIndex]).usesmscmd = rbtn_SmsCmd.Checked;
-            ((cSuperAnomaly)superanomalies.Cont[anomSuperAnomaly.SelectedIndex]).StartImegitaly = rb_StartImegitaly.Checked;
+            ((cSuperAnomaly)superanomalies.Cont[anomSuperAnomaly.SelectedIndex]).StartImmediately = rb_StartImmediately.Checked;
             ((cSuperAnomaly)superanomalies.Cont[anomSuperAnomaly.SelectedIndex]).StartFrom = dtp_StartFrom.Value;
 
             XmlSerializer ser = new XmlSerializer(typeof(SuperAnomalies));
@@ -267,7 +267,7 @@ namespace Jalvotia
             process.WaitForExit();
         }
 
-        private void ToolStripMenuItem_Click(object sender, EventArgs e)
+        private void скопироватьToolStripMenuItem_Click(object sender, EventArgs e)
         {
             cSuperAnomaly anom1 = anomSuperAnomaly.SelectedItem as cSuperAnomaly;
             cSuperAnomaly anom2 = new cSuperAnomaly();
@@ -276,7 +276,7 @@ namespace Jalvotia
             anom2.str0 = anom1.str0;
             anom2.TextSms = anom1.TextSms;
             anom2.usesmscmd = anom1.usesmscmd;
-            anom2.StartImegitaly = anom1.StartImegitaly;
+            anom2.StartImmediately = anom1.StartImmediately;
             anom2.StartFrom = anom1.StartFrom;
             anom2.SmsCmd.command = anom1.SmsCmd.command;
             anom2.SmsCmd.param = anom1.SmsCmd.param;
@@ -331,8 +331,8 @@ namespace Jalvotia
             tb_SMS.Text = anom.TextSms;
             rbtn_SmsText.Checked = !anom.usesmscmd;
             rbtn_SmsCmd.Checked = anom.usesmscmd;
-            rb_StartImegitaly.Checked = anom.StartImegitaly;
-            rb_StartFrom.Checked = !anom.StartImegitaly;
+            rb_StartImmediately.Checked = anom.StartImmediately;
+            rb_StartFrom.Checked = !anom.StartImmediately;
             dtp_StartFrom.MinDate = DateTimePicker.MinimumDateTime;
             dtp_StartFrom.Value = anom.StartFrom;
 
@@ -485,7 +485,7 @@ namespace Jalvotia
 
             anom2.str0 = "Новая";
             anom2.TextSms = "";
-            anom2.StartImegitaly = true;
+            anom2.StartImmediately = true;
             anom2.StartFrom = DateTime.Now;
 
             for (int i = 0; i < 3; i++)
@@ -683,7 +683,7 @@ namespace Jalvotia
             ud_Quantity.Value = ud_Quantity.Maximum;
         }
 
-        private void rb_StartImegitaly_CheckedChanged(object sender, EventArgs e)
+        private void rb_StartImmediately_CheckedChanged(object sender, EventArgs e)
         {
             dtp_StartFrom.Enabled = false;
             anomChanged(sender, e);

@@ -78,7 +78,7 @@ public class UsbTests
             string packet = string.Join(" ", f.EEPROM.Take(11).Select(b => b.ToString("X2")));
 
             f.Find<Button>("btn_Programm").PerformClick();
-            Button monitor = scanner.Find<Button>("button1");
+            Button monitor = scanner.Find<Button>("btn_Monitor");
             monitor.PerformClick();
             try
             {

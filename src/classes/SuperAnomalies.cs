@@ -134,7 +134,7 @@ namespace Jalvotia.classes
         public string SmsCmdStr0;
 
         [XmlElement("startimegitaly")]
-        public bool StartImegitaly;
+        public bool StartImmediately;
         [XmlElement("startfrom")]
         public System.DateTime StartFrom;
 
