@@ -262,7 +262,7 @@ namespace Jalvotia
             flashes = (cFlashes)xs.Deserialize(t);
             t.Close();
 
-            cPda p = new cPda();
+            cPda p;
             XmlSerializer xml = new XmlSerializer(typeof(cPda));
             using (TextReader reader = new StreamReader(Application.StartupPath + "\\config\\pda.xml"))
             {
@@ -427,7 +427,7 @@ namespace Jalvotia
 
         private void cb_Type_SelectedIndexChanged_1(object sender, EventArgs e)
         {
-            flashIntactness.Enabled = ((cb_Type.SelectedIndex == 1) ? true : false);
+            flashIntactness.Enabled = cb_Type.SelectedIndex == 1;
             RefreshEeprom();
         }
 
@@ -492,9 +492,9 @@ namespace Jalvotia
             flashes.GameId = (ParentForm as form_Main).EEPROM[3];
             f.intactness = (UInt16)(((ParentForm as form_Main).EEPROM[5] << 8 | (ParentForm as form_Main).EEPROM[4]) / 100);
             f.type = (ParentForm as form_Main).EEPROM[6];
-            f.activation = ((ParentForm as form_Main).EEPROM[7] == 0x00) ? false : true;
+            f.activation = (ParentForm as form_Main).EEPROM[7] != 0x00;
             f.experience = (UInt32)((ParentForm as form_Main).EEPROM[11] << 24 | (ParentForm as form_Main).EEPROM[10] << 16 | (ParentForm as form_Main).EEPROM[9] << 8 | (ParentForm as form_Main).EEPROM[8]);
-            f.usesmscmd = ((ParentForm as form_Main).EEPROM[12] == 0x00) ? false : true;
+            f.usesmscmd = (ParentForm as form_Main).EEPROM[12] != 0x00;
             f.level = (ParentForm as form_Main).EEPROM[13];
             f.maxlevel = (ParentForm as form_Main).EEPROM[14];
             for (int i = 0; i < 8; i++)

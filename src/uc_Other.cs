@@ -248,19 +248,19 @@ namespace Jalvotia
             bytes = BitConverter.GetBytes(Convert.ToInt32(ud_EEPROM_MaxHit6.Value));
             (this.ParentForm as form_Main).EEPROM[10] = bytes[0];
             (this.ParentForm as form_Main).EEPROM[11] = bytes[1];
-            (this.ParentForm as form_Main).EEPROM[12] = (byte)(ud_EEPROM_HitDelay.Value / (decimal)2);
+            (this.ParentForm as form_Main).EEPROM[12] = (byte)(ud_EEPROM_HitDelay.Value / 2);
             (this.ParentForm as form_Main).EEPROM[13] = (byte)ud_EEPROM_HitRestTime.Value;
-            (this.ParentForm as form_Main).EEPROM[14] = (byte)(ud_EEPROM_RestTime.Value / (decimal)30);
+            (this.ParentForm as form_Main).EEPROM[14] = (byte)(ud_EEPROM_RestTime.Value / 30);
             (this.ParentForm as form_Main).Eeprom_Refresh(EEPROM_MEGA48);
         }
         private void CreateTevatronEEP()
         {
             (this.ParentForm as form_Main).Eeprom_Clear();
             //Записываем в Eeprom данные
-            (this.ParentForm as form_Main).EEPROM[0] = (byte)(ud_EEPROM_Password_0.Value + (decimal)48);
-            (this.ParentForm as form_Main).EEPROM[1] = (byte)(ud_EEPROM_Password_1.Value + (decimal)48);
-            (this.ParentForm as form_Main).EEPROM[2] = (byte)(ud_EEPROM_Password_2.Value + (decimal)48);
-            (this.ParentForm as form_Main).EEPROM[3] = (byte)(ud_EEPROM_Password_3.Value + (decimal)48);
+            (this.ParentForm as form_Main).EEPROM[0] = (byte)(ud_EEPROM_Password_0.Value + 48);
+            (this.ParentForm as form_Main).EEPROM[1] = (byte)(ud_EEPROM_Password_1.Value + 48);
+            (this.ParentForm as form_Main).EEPROM[2] = (byte)(ud_EEPROM_Password_2.Value + 48);
+            (this.ParentForm as form_Main).EEPROM[3] = (byte)(ud_EEPROM_Password_3.Value + 48);
             (this.ParentForm as form_Main).EEPROM[4] = (byte)(ud_EEPROM_PowerMin.Value);
             (this.ParentForm as form_Main).EEPROM[5] = (byte)(ud_EEPROM_PowerMax.Value);
             (this.ParentForm as form_Main).EEPROM[6] = (byte)(ud_EEPROM_WorkTimer_HH.Value);

@@ -12,7 +12,7 @@ namespace Jalvotia
         private const int STR0_LENGTH = 16;
         private const int SMS_LENGTH = 64;
 
-        private const int dataBufferLength = STR0_LENGTH + SMS_LENGTH + 11;
+        private const int dataBufferLength = STR0_LENGTH + SMS_LENGTH + CMD_LENGTH;
         private const int EEPROM_PACKET_LENGTH = 32 + 64 + 0;
 
         ushort vid = 0x16C0;
@@ -96,7 +96,7 @@ namespace Jalvotia
             try
             {
                 (ParentForm as form_Main).EEPROM[1] = (byte)Convert.ToInt32(tb_Cmd.Text, 16);
-                (ParentForm as form_Main).EEPROM[2] = (byte)((ushort)Convert.ToInt32(tb_ParamHex.Text, 16) >> 8);
+                (ParentForm as form_Main).EEPROM[2] = (byte)(Convert.ToInt32(tb_ParamHex.Text, 16) >> 8);
                 (ParentForm as form_Main).EEPROM[3] = (byte)Convert.ToInt32(tb_ParamHex.Text, 16);
                 (ParentForm as form_Main).EEPROM[4] = (byte)(Convert.ToInt32(ud_Quantity.Value) | (cb_QuantityMinute.Checked ? 0x80 : 0));
                 (ParentForm as form_Main).EEPROM[5] = Convert.ToByte(tb_Group.Text, 16); 

@@ -107,19 +107,19 @@ namespace Jalvotia
             {
                 for (int i = 0; i < 3; i++)
                 {
-                    (this.ParentForm as form_Main).EEPROM[0 + 16 * i] = Anomaly.cmds[i].command;
-                    (this.ParentForm as form_Main).EEPROM[1 + 16 * i] = (byte)(Anomaly.cmds[i].param);
-                    (this.ParentForm as form_Main).EEPROM[2 + 16 * i] = (byte)(Anomaly.cmds[i].param >> 8);
-                    (this.ParentForm as form_Main).EEPROM[3 + 16 * i] = (byte)((Anomaly.cmds[i].quantity & 0x7f) | (Anomaly.cmds[i].quantity_minute?0x80:0));
-                    (this.ParentForm as form_Main).EEPROM[4 + 16 * i] = (byte)(Anomaly.cmds[i].group);
-                    (this.ParentForm as form_Main).EEPROM[5 + 16 * i] = Anomaly.cmds[i].rssi.detect;
-                    (this.ParentForm as form_Main).EEPROM[6 + 16 * i] = Anomaly.cmds[i].rssi.attack;
-                    (this.ParentForm as form_Main).EEPROM[7 + 16 * i] = (byte)((Anomaly.cmds[i].send_str0?0x80:0)|(Anomaly.cmds[i].send_sms ? 0x40 : 0) |(Anomaly.cmds[i].param_random ? 0x20 : 0) | (Anomaly.cmds[i].time_to_start ? 0x10 : 0) | (Anomaly.cmds[i].post_state));
-                    (this.ParentForm as form_Main).EEPROM[8 + 16 * i] = Anomaly.cmds[i].power;
-                    (this.ParentForm as form_Main).EEPROM[9 + 16 * i] = Anomaly.cmds[i].cycle_min;
-                    (this.ParentForm as form_Main).EEPROM[10 + 16 * i] = Anomaly.cmds[i].cycle_sec;
-                    (this.ParentForm as form_Main).EEPROM[11 + 16 * i] = (byte)(Anomaly.cmds[i].effects_enable ? 1 : 0);
-                    (this.ParentForm as form_Main).EEPROM[12 + 16 * i] = Anomaly.cmds[i].effect_group;
+                    (this.ParentForm as form_Main).EEPROM[0 + EEPROM_CMD_LEN * i] = Anomaly.cmds[i].command;
+                    (this.ParentForm as form_Main).EEPROM[1 + EEPROM_CMD_LEN * i] = (byte)(Anomaly.cmds[i].param);
+                    (this.ParentForm as form_Main).EEPROM[2 + EEPROM_CMD_LEN * i] = (byte)(Anomaly.cmds[i].param >> 8);
+                    (this.ParentForm as form_Main).EEPROM[3 + EEPROM_CMD_LEN * i] = (byte)((Anomaly.cmds[i].quantity & 0x7f) | (Anomaly.cmds[i].quantity_minute?0x80:0));
+                    (this.ParentForm as form_Main).EEPROM[4 + EEPROM_CMD_LEN * i] = Anomaly.cmds[i].group;
+                    (this.ParentForm as form_Main).EEPROM[5 + EEPROM_CMD_LEN * i] = Anomaly.cmds[i].rssi.detect;
+                    (this.ParentForm as form_Main).EEPROM[6 + EEPROM_CMD_LEN * i] = Anomaly.cmds[i].rssi.attack;
+                    (this.ParentForm as form_Main).EEPROM[7 + EEPROM_CMD_LEN * i] = (byte)((Anomaly.cmds[i].send_str0?0x80:0)|(Anomaly.cmds[i].send_sms ? 0x40 : 0) |(Anomaly.cmds[i].param_random ? 0x20 : 0) | (Anomaly.cmds[i].time_to_start ? 0x10 : 0) | (Anomaly.cmds[i].post_state));
+                    (this.ParentForm as form_Main).EEPROM[8 + EEPROM_CMD_LEN * i] = Anomaly.cmds[i].power;
+                    (this.ParentForm as form_Main).EEPROM[9 + EEPROM_CMD_LEN * i] = Anomaly.cmds[i].cycle_min;
+                    (this.ParentForm as form_Main).EEPROM[10 + EEPROM_CMD_LEN * i] = Anomaly.cmds[i].cycle_sec;
+                    (this.ParentForm as form_Main).EEPROM[11 + EEPROM_CMD_LEN * i] = (byte)(Anomaly.cmds[i].effects_enable ? 1 : 0);
+                    (this.ParentForm as form_Main).EEPROM[12 + EEPROM_CMD_LEN * i] = Anomaly.cmds[i].effect_group;
                 }
 
                 byte[] tm = new byte[4];
@@ -144,7 +144,7 @@ namespace Jalvotia
                         if (bf.Length > i) (this.ParentForm as form_Main).EEPROM[168 + i] = bf[i];
                     }
 
-                    (this.ParentForm as form_Main).EEPROM[168 + bf.Length] = (byte)32;
+                    (this.ParentForm as form_Main).EEPROM[168 + bf.Length] = 32;
                 }
                 else
                 {
@@ -154,15 +154,15 @@ namespace Jalvotia
 
                     byte[] cmd_txt = new byte[8];
 
-                    cmd_txt[0] = (byte) (26);
-                    (this.ParentForm as form_Main).EEPROM[168] = (byte) (26);
-                    cmd_txt[1] = (byte) (cmd.command); (this.ParentForm as form_Main).EEPROM[169] = (byte) (cmd.command);
+                    cmd_txt[0] = 26;
+                    (this.ParentForm as form_Main).EEPROM[168] = 26;
+                    cmd_txt[1] = cmd.command; (this.ParentForm as form_Main).EEPROM[169] = cmd.command;
                     cmd_txt[2] = (byte) (cmd.param & 0x00FF); (this.ParentForm as form_Main).EEPROM[170] = (byte) (cmd.param & 0x00FF);
                     cmd_txt[3] = (byte)(cmd.param >> 8); (this.ParentForm as form_Main).EEPROM[171] = (byte)(cmd.param >> 8);
                     cmd_txt[4] = (byte) ((cmd.quantity & 0x7F) | (cmd.quantity_minute?0x80:0)); (this.ParentForm as form_Main).EEPROM[172] = (byte) ((cmd.quantity & 0x7F) | (cmd.quantity_minute ? 0x80 : 0));
-                    cmd_txt[5] = (byte)(cmd.rssi.detect); (this.ParentForm as form_Main).EEPROM[173] = (byte)(cmd.rssi.detect);
-                    cmd_txt[6] = (byte)(cmd.rssi.attack); (this.ParentForm as form_Main).EEPROM[174] = (byte)(cmd.rssi.attack);
-                    cmd_txt[7] = (byte)(cmd.post_state); (this.ParentForm as form_Main).EEPROM[175] = (byte)(cmd.post_state);
+                    cmd_txt[5] = cmd.rssi.detect; (this.ParentForm as form_Main).EEPROM[173] = cmd.rssi.detect;
+                    cmd_txt[6] = cmd.rssi.attack; (this.ParentForm as form_Main).EEPROM[174] = cmd.rssi.attack;
+                    cmd_txt[7] = cmd.post_state; (this.ParentForm as form_Main).EEPROM[175] = cmd.post_state;
 
                     // CRC16
                     ushort crc16 = Crc.Crc16(cmd_txt);
@@ -177,7 +177,7 @@ namespace Jalvotia
                         (this.ParentForm as form_Main).EEPROM[178 + i] = (cmd_txt0.Length > i) ? cmd_txt0[i] : (byte)32;
                 }
 
-                for (int i = 232; i < 238; i++) (this.ParentForm as form_Main).EEPROM[232 + i % 232] = 0;
+                for (int i = 232; i < 238; i++) (this.ParentForm as form_Main).EEPROM[i] = 0;
                 (this.ParentForm as form_Main).EEPROM[238] = (byte)(cb_SelfTesting.Checked ? 1 : 0);
 
                 byte[] bf2 = System.Text.Encoding.Default.GetBytes(tb_str0.Text);
@@ -236,8 +236,7 @@ namespace Jalvotia
 
             try
             {
-                FileStream stream = File.Create(Application.StartupPath + "\\temp.eep", 200);
-                BinaryWriter bw = new BinaryWriter(stream);
+                BinaryWriter bw = new BinaryWriter(File.Create(Application.StartupPath + "\\temp.eep", 200));
 
                 for (int c = 0; c < EEPROM_MEGA48_LEN; c++)
                     bw.Write((this.ParentForm as form_Main).EEPROM[c]);

@@ -47,7 +47,7 @@ namespace Jalvotia
 
         private void wzrdFlashka_Load(object sender, EventArgs e)
         {
-            cPda mpda = new cPda();
+            cPda mpda;
 
             XmlSerializer XMLser = new XmlSerializer(typeof(cPda));
 
