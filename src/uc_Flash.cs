@@ -356,7 +356,7 @@ namespace Jalvotia
             (flashFlashes.SelectedItem as cFlash).experience = (UInt32)ud_Experience.Value;
             (flashFlashes.SelectedItem as cFlash).usesmscmd = rbtn_SmsCmd.Checked;
             (flashFlashes.SelectedItem as cFlash).str0 = flashStr0.Text;
-            (flashFlashes.SelectedItem as cFlash).str1 = flashStr1.Text;
+            if (rbtn_SmsText.Checked) (flashFlashes.SelectedItem as cFlash).str1 = flashStr1.Text;
 
             XmlSerializer xs = new XmlSerializer(typeof(cFlashes));
             TextWriter t = new StreamWriter(Application.StartupPath + "\\config\\flashes.xml");
@@ -417,6 +417,7 @@ namespace Jalvotia
                     }
                 }
             }
+            a.Close();
 
             if (err)
             {
@@ -461,6 +462,7 @@ namespace Jalvotia
             {
                 if (!a.GetStatus(adr, ref report, 64))
                 {
+                    a.Close();
                     MessageBox.Show("Не удалось прочитать флешку", "Ошибка USB", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     RefreshEeprom();
                     return;
@@ -470,6 +472,7 @@ namespace Jalvotia
                     (ParentForm as form_Main).EEPROM[0x40 * adr + j] = report[j];
                 }
             }
+            a.Close();
             (ParentForm as form_Main).Eeprom_Refresh(EEPROM_24C02_LEN);
             cFlash f = flashFlashes.SelectedItem as cFlash;
             f.id = (ParentForm as form_Main).EEPROM[0];

@@ -48,6 +48,7 @@ namespace Jalvotia
         public void Programm()
         {
             // Паузим приём сообщений
+            bool monitor = timer1.Enabled;
             timer1.Enabled = false;
 
             dev.Init();
@@ -63,6 +64,7 @@ namespace Jalvotia
                 this.dev.SendCommand(0xFF, 0);
             }
             this.dev.Close();
+            timer1.Enabled = monitor;
         }
 
         ushort Crc16(byte[] pcBlock, byte len)

@@ -196,7 +196,7 @@ namespace Jalvotia
         private void btn_XmlSave_Click(object sender, EventArgs e)
         {
             ((cSuperAnomaly)superanomalies.Cont[anomSuperAnomaly.SelectedIndex]).str0 = tb_str0.Text;
-            ((cSuperAnomaly)superanomalies.Cont[anomSuperAnomaly.SelectedIndex]).TextSms = tb_SMS.Text;
+            if (rbtn_SmsText.Checked) ((cSuperAnomaly)superanomalies.Cont[anomSuperAnomaly.SelectedIndex]).TextSms = tb_SMS.Text;
             ((cSuperAnomaly)superanomalies.Cont[anomSuperAnomaly.SelectedIndex]).usesmscmd = rbtn_SmsCmd.Checked;
             ((cSuperAnomaly)superanomalies.Cont[anomSuperAnomaly.SelectedIndex]).StartImmediately = rb_StartImmediately.Checked;
             ((cSuperAnomaly)superanomalies.Cont[anomSuperAnomaly.SelectedIndex]).StartFrom = dtp_StartFrom.Value;
@@ -271,7 +271,7 @@ namespace Jalvotia
             cSuperAnomaly anom1 = anomSuperAnomaly.SelectedItem as cSuperAnomaly;
             cSuperAnomaly anom2 = new cSuperAnomaly();
 
-            anom2.id = anom1.id++;
+            anom2.id = (byte)(anom1.id + 1);
             anom2.str0 = anom1.str0;
             anom2.TextSms = anom1.TextSms;
             anom2.usesmscmd = anom1.usesmscmd;

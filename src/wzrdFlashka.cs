@@ -75,7 +75,7 @@ namespace Jalvotia
             Flashka.intactness = (ushort)ud_Intactness.Value;
             Flashka.type = 1;
             Flashka.activation = false;
-            Flashka.experience = (uint)ud_Experience.Value; 
+            Flashka.experience = chbUseExp.Checked ? (uint)ud_Experience.Value : 0; 
             Flashka.level = 0;
             Flashka.maxlevel = (byte)ud_Maxlevel.Value; 
             Flashka.str0 = flashStr0.Text;

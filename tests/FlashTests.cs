@@ -79,7 +79,13 @@ public class FlashTests
                 list.MenuItem("Удалить").PerformClick();
                 Assert.Equal(count + 2, list.Items.Count);
 
+                // saved in SMS command mode, the second text line stays
+                cFlash saving = (cFlash)list.SelectedItem;
+                string text = saving.str1;
+                flash.Find<RadioButton>("rbtn_SmsText").Checked = true;
+                flash.Find<RadioButton>("rbtn_SmsCmd").Checked = true;
                 f.Find<Button>("btn_flashSave").PerformClick();
+                Assert.Equal(text, saving.str1);
 
                 // the only flash that the type boxes leave is deleted: the list is left empty
                 CheckBox[] types = new[] { "cb_Art", "cb_Shield", "cb_Head", "cb_Medical" }.Select(n => f.Find<CheckBox>(n)).ToArray();

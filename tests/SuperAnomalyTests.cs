@@ -39,7 +39,13 @@ public class SuperAnomalyTests
 
                 page.Find<TextBox>("tb_str0").Text = "Электра-2";
                 ListBox list = f.Find<ListBox>("anomSuperAnomaly");
+                // saved in SMS command mode, the SMS text stays
+                cSuperAnomaly saving = (cSuperAnomaly)list.SelectedItem;
+                string sms = saving.TextSms;
+                page.Find<RadioButton>("rbtn_SmsText").Checked = true;
+                page.Find<RadioButton>("rbtn_SmsCmd").Checked = true;
                 f.Find<Button>("btn_XmlSave").PerformClick();
+                Assert.Equal(sms, saving.TextSms);
                 // the saved entry stays selected, for the list menu to act on
                 Assert.Equal("Электра-2", list.Text);
 
@@ -52,9 +58,12 @@ public class SuperAnomalyTests
                 cSuperAnomaly source = (cSuperAnomaly)list.SelectedItem;
                 source.SmsCmd.command = 0x61;
                 source.SmsCmdStr0 = "Выброс";
+                byte id = source.id;
                 list.MenuItem("Скопировать").PerformClick();
                 cSuperAnomaly copy = (cSuperAnomaly)list.SelectedItem;
                 Assert.NotSame(source, copy);
+                // the copy takes the next id, the source keeps its own
+                Assert.Equal(new[] { id, id + 1 }, new int[] { source.id, copy.id });
                 Assert.Equal(0x61, copy.SmsCmd.command);
                 Assert.Equal("Выброс", copy.SmsCmdStr0);
                 // deleting the copy selects the entry after it

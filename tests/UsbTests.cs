@@ -85,6 +85,10 @@ public class UsbTests
                 RichTextBox hex = scanner.Find<RichTextBox>("rtb_Hex");
                 Assert.True(App.Until(() => hex.Text.Contains("----")), hex.Text);
                 Assert.Equal(packet, string.Join(" ", hex.Text.Split(new[] { ' ', '\n' }, System.StringSplitOptions.RemoveEmptyEntries).Take(11)));
+                // programming while the monitor runs leaves it running
+                scanner.Find<Button>("btn_Clear").PerformClick();
+                f.Find<Button>("btn_Programm").PerformClick();
+                Assert.True(App.Until(() => hex.Text.Contains("----")), hex.Text);
             }
             finally
             {
